@@ -46,9 +46,12 @@ public class DeviceAlarmCloseAppService : IAlarmCloseAppService, ISingletonDepen
         {
             Id = id,
             IsClosed = true,
-            CloseTime = DateTime.Now,
+            CloseTime = input.CloseTime ?? DateTime.Now,
+            CloserId = input.CloserId,
             CloserName = input.CloserName,
-            ProblemReason = input.ProblemReason
+            ProblemReason = input.ProblemReason,
+            TreatmentMethod = input.TreatmentMethod,
+            ProcessingResults = input.ProcessingResults
         };
         return GetAsync(id);
     }
